@@ -1,0 +1,104 @@
+namespace ApplicationData.Implementation {
+    using Microsoft.LightSwitch;
+    using Microsoft.LightSwitch.Internal;
+    
+    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ApplicationData", Name="Site")]
+    [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [System.Serializable()]
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
+    public class Site : System.Data.Objects.DataClasses.EntityObject, global::LightSwitchApplication.Site.DetailsClass.IImplementation, global::Microsoft.LightSwitch.Internal.IEntityImplementation {
+        private int _Id = default(int);
+        private string _SiteName = default(string);
+        
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new Site object.
+        /// </summary>
+        /// <param name="id">Initial value of the Id property.</param>
+        /// <param name="siteName">Initial value of the SiteName property.</param>
+        public static Site CreateSite(int id, string siteName) {
+            Site site = new Site();
+            site.Id = id;
+            site.SiteName = siteName;
+            return site;
+        }
+        #endregion
+
+        #region Primitive Properties
+
+        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Id {
+            get {
+                return this._Id;
+            }
+            set {
+                if ((this._Id != value)) {
+                    this.ReportPropertyChanging("Id");
+                    this._Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("Id");
+                }
+            }
+        }
+
+        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SiteName {
+            get {
+                return this._SiteName;
+            }
+            set {
+                this.ReportPropertyChanging("SiteName");
+                this._SiteName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this.ReportPropertyChanged("SiteName");
+            }
+        }
+        #endregion
+
+        #region Navigation Properties
+
+        [System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ApplicationData", "BookInventory_Site", "BookInventory")]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.Xml.Serialization.SoapIgnoreAttribute()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Data.Objects.DataClasses.EntityCollection<BookInventory> BookInventories {
+            get {
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<BookInventory>("ApplicationData.BookInventory_Site", "BookInventory");
+            }
+            set {
+                if ((value != null)) {
+                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<BookInventory>("ApplicationData.BookInventory_Site", "BookInventory", value);
+                }
+            }
+        }
+        #endregion
+
+        System.Collections.IEnumerable global::LightSwitchApplication.Site.DetailsClass.IImplementation.BookInventories {
+            get {
+                return this.BookInventories;
+            }
+        }
+
+        global::Microsoft.LightSwitch.Internal.IEntityImplementationHost global::Microsoft.LightSwitch.Internal.IEntityImplementation.Host {
+            get {
+                return this.__host;
+            }
+        }
+        
+        private global::Microsoft.LightSwitch.Internal.IEntityImplementationHost __host;
+        
+        void global::Microsoft.LightSwitch.Internal.IEntityImplementation.Initialize(global::Microsoft.LightSwitch.Internal.IEntityImplementationHost host) {
+            this.__host = host;
+        }
+        
+        protected override void OnPropertyChanged(string propertyName) {
+            base.OnPropertyChanged(propertyName);
+            if ((this.__host != null)) {
+                this.__host.RaisePropertyChanged(propertyName);
+            }
+        }
+    }
+
+}
