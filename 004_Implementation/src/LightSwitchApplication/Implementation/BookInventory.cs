@@ -4,6 +4,7 @@ namespace LightSwitchApplication.Implementation {
     using System.ComponentModel;
     using System.ComponentModel.Composition;
     using System.ComponentModel.DataAnnotations;
+    using System.Runtime.Serialization;
     using System.ServiceModel.DomainServices.Client;
     using System.Windows;
     using System.Windows.Threading;
