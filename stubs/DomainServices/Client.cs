@@ -128,15 +128,13 @@ namespace System.ServiceModel.DomainServices.Client
         private readonly List<Entity> deleted = new List<Entity>();
         private readonly EntitySetOperations operations;
 
-        internal EntitySet(EntityContainer container, Type entityType, EntitySetOperations operations)
+        internal EntitySet(EntityContainer container, EntitySetOperations operations)
         {
             Container = container;
-            EntityType = entityType;
             this.operations = operations;
         }
 
         public EntityContainer Container { get; private set; }
-        public Type EntityType { get; private set; }
 
         /// <summary>The entities added, modified or deleted since the last save.</summary>
         public IEnumerable<Entity> Changes => entities.Where(e => e.State != EntityState.Unmodified).Concat(deleted).ToList();
@@ -202,7 +200,7 @@ namespace System.ServiceModel.DomainServices.Client
     public sealed class EntitySet<T> : EntitySet, IEnumerable<T> where T : Entity
     {
         internal EntitySet(EntityContainer container, EntitySetOperations operations)
-            : base(container, typeof(T), operations)
+            : base(container, operations)
         {
         }
 

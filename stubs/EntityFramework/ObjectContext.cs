@@ -27,7 +27,7 @@ namespace System.Data.Objects
 {
     using System.Data.EntityClient;
 
-    public class ObjectContext : IDisposable
+    public class ObjectContext
     {
         private readonly DbProviderFactory factory;
         private readonly string providerConnectionString;
@@ -212,11 +212,6 @@ namespace System.Data.Objects
             parameter.ParameterName = name;
             parameter.Value = value ?? DBNull.Value;
             command.Parameters.Add(parameter);
-        }
-
-        public void Dispose()
-        {
-            Tracked.Clear();
         }
     }
 

@@ -14,6 +14,7 @@ namespace Microsoft.LightSwitch.Framework.Base
 {
     internal interface IApplicationRuntime
     {
+        IApplicationDefinition Definition { get; }
         IDataWorkspace CreateDataWorkspace();
     }
 
@@ -162,12 +163,17 @@ namespace Microsoft.LightSwitch.Framework.Server
         public static TApplication Current => (TApplication)Tier.Current.Application;
     }
 
-    public abstract class ServerApplication<TApplication, TDetails, TDataWorkspace> : ServerApplication<TApplication, TDetails>, IApplication<TDataWorkspace>
-        where TApplication : class where TDetails : class where TDataWorkspace : class
+    public abstract class ServerApplication<TApplication, TDetails, TDataWorkspace> : ServerApplication<TApplication, TDetails>, IApplication<TDataWorkspace>, IApplicationRuntime
+        where TApplication : class where TDetails : class where TDataWorkspace : class, IDataWorkspace, new()
     {
         protected ServerApplication(IApplicationDefinition applicationDefinition, IDispatcher logicDispatcher)
         {
+            Definition = applicationDefinition;
         }
+
+        public IApplicationDefinition Definition { get; private set; }
+
+        IDataWorkspace IApplicationRuntime.CreateDataWorkspace() => new TDataWorkspace();
     }
 }
 
@@ -184,7 +190,10 @@ namespace Microsoft.LightSwitch.Framework.Client
     {
         protected ClientApplication(IApplicationDefinition applicationDefinition)
         {
+            Definition = applicationDefinition;
         }
+
+        public IApplicationDefinition Definition { get; private set; }
 
         IDataWorkspace IApplicationRuntime.CreateDataWorkspace() => new TDataWorkspace();
     }

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
 using Microsoft.LightSwitch.Details;
+using Microsoft.LightSwitch.Framework.Base;
 using Microsoft.LightSwitch.Hosting;
 using Microsoft.LightSwitch.Model;
 
@@ -195,7 +196,9 @@ namespace Microsoft.LightSwitch.Security
 {
     public static class ApplicationPermissions
     {
-        public static ReadOnlyCollection<string> AllPermissions => new ReadOnlyCollection<string>(Tier.Current.Definition.Permissions);
+        /// <summary>The permissions of the current application's model.</summary>
+        public static ReadOnlyCollection<string> AllPermissions =>
+            new ReadOnlyCollection<string>(((IApplicationRuntime)Tier.Current.Application).Definition.Permissions);
     }
 }
 

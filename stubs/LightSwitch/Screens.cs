@@ -35,7 +35,7 @@ namespace Microsoft.LightSwitch.Framework.Client
     {
         protected ScreenObject(string screenDefinitionId)
         {
-            if (!Tier.Current.Definition.Modules.SelectMany(m => m.Screens.Select(s => m.Name + ":" + s)).Contains(screenDefinitionId))
+            if (!((IApplicationRuntime)Tier.Current.Application).Definition.Modules.SelectMany(m => m.Screens.Select(s => m.Name + ":" + s)).Contains(screenDefinitionId))
                 throw new InvalidOperationException("The application has no screen " + screenDefinitionId + ".");
             Name = screenDefinitionId.Substring(screenDefinitionId.IndexOf(':') + 1);
         }
