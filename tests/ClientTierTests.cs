@@ -66,6 +66,21 @@ namespace Tests
         }
 
         [Fact]
+        public void A_new_read_keeps_unsaved_edits_and_deletes_of_the_workspace()
+        {
+            var app = new App();
+            AddStock(app);
+            using (app.Client.Enter())
+            {
+                var data = new DataWorkspace().ApplicationData;
+                data.Books.Single(b => b.BookName == "Emma").BookName = "Emma Two";
+                data.BookInventories.First().Delete();
+                Assert.Equal(new[] { "Dune", "Emma Two" }, data.Books.Select(b => b.BookName).OrderBy(n => n));
+                Assert.Equal(2, data.BookInventories.Count());
+            }
+        }
+
+        [Fact]
         public void Single_queries_of_each_entity_set_answer_from_the_server()
         {
             var app = new App();

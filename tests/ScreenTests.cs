@@ -21,11 +21,11 @@ namespace Tests
         }
 
         [Fact]
-        public void The_screens_of_the_model_are_listed()
+        public void The_screens_of_the_model_are_listed_and_an_error_leaves_the_shell_going()
         {
-            string output = new App().Shell("screens");
-            Assert.Equal(new[] { "EditableBooksGrid", "EditableSitesGrid", "EditableBookInventoriesGrid", "InventoryManagement", "InventoryManagementScreen", "InventoryManagement_Adv" },
-                output.Split(new[] { '\n' }, System.StringSplitOptions.RemoveEmptyEntries));
+            string output = new App().Shell("add Books", "screens");
+            Assert.Equal(new[] { "Error: No screen is open.", "EditableBooksGrid", "EditableSitesGrid", "EditableBookInventoriesGrid", "InventoryManagement", "InventoryManagementScreen", "InventoryManagement_Adv" },
+                output.Replace("\r", "").Split(new[] { '\n' }, System.StringSplitOptions.RemoveEmptyEntries));
         }
 
         [Fact]
