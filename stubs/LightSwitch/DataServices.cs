@@ -21,7 +21,6 @@ namespace Microsoft.LightSwitch.Details
     {
         IDataService DataService { get; }
         IDataServiceImplementation Implementation { get; }
-        IEnumerable<Type> EntityTypes { get; }
         string EntitySetName(Type entityType);
         object Wrap(IEntityImplementation implementation);
         object Create(Type entityType, IEntityImplementation implementation);
@@ -112,7 +111,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         IDataService IDataServiceRuntime.DataService => DataService;
         IDataServiceImplementation IDataServiceRuntime.Implementation => implementation;
 
-        public void Attach(IDataWorkspace workspace, IDataServiceImplementation implementation)
+        void IDataServiceRuntime.Attach(IDataWorkspace workspace, IDataServiceImplementation implementation)
         {
             DetailsSetEntry<TDataService, TDetails>.Declare();
             tier = Tier.Current;
@@ -128,22 +127,24 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         private IEnumerable<IEntitySetProperty> EntitySets =>
             DetailsSetEntry<TDataService, TDetails>.All.Select(e => e.GetItem((TDetails)this)).OfType<IEntitySetProperty>();
 
-        public IEnumerable<Type> EntityTypes => EntitySets.Select(s => s.EntityType);
+        string IDataServiceRuntime.EntitySetName(Type entityType) => EntitySets.Single(s => s.EntityType == entityType).Name;
 
-        public string EntitySetName(Type entityType) => EntitySets.Single(s => s.EntityType == entityType).Name;
+        object IDataServiceRuntime.Wrap(IEntityImplementation implementation) => Wrap(implementation);
 
-        public object Wrap(IEntityImplementation implementation)
+        private object Wrap(IEntityImplementation implementation)
         {
             if (implementation == null)
                 return null;
             if (implementation.Host != null)
                 return ((IEntityDetails)implementation.Host).Entity;
-            return Create(EntityTypes.Single(t => tier.ImplementationType(t) == implementation.GetType()), implementation);
+            return Create(EntitySets.Select(s => s.EntityType).Single(t => tier.ImplementationType(t) == implementation.GetType()), implementation);
         }
 
-        public object AddNew(Type entityType) => EntitySets.Single(s => s.EntityType == entityType).AddNew();
+        object IDataServiceRuntime.AddNew(Type entityType) => EntitySets.Single(s => s.EntityType == entityType).AddNew();
 
-        public object Create(Type entityType, IEntityImplementation implementation)
+        object IDataServiceRuntime.Create(Type entityType, IEntityImplementation implementation) => Create(entityType, implementation);
+
+        private object Create(Type entityType, IEntityImplementation implementation)
         {
             object entitySet = EntitySets.Single(s => s.EntityType == entityType).Value;
             Type details = entityType.BaseType.GetGenericArguments()[1];
@@ -152,7 +153,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
                 .Invoke(null, new[] { entitySet, implementation });
         }
 
-        public IEnumerable<object> Execute(QueryRequest request)
+        IEnumerable<object> IDataServiceRuntime.Execute(QueryRequest request)
         {
             return implementation.ExecuteQuery(request).Select(Wrap).ToList();
         }

@@ -85,11 +85,17 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         public TEntity Entity { get; private set; }
         public EntitySet<TEntity> EntitySet => Entity.EntitySet;
-        public bool IsNewlyAdded { get; set; }
+        public bool IsNewlyAdded { get; private set; }
         internal IEntityImplementation Implementation;
 
         object IEntityDetails.Entity => Entity;
         IEntityImplementation IEntityDetails.Implementation => Implementation;
+
+        bool IEntityDetails.IsNewlyAdded
+        {
+            get { return IsNewlyAdded; }
+            set { IsNewlyAdded = value; }
+        }
 
         public static void Initialize(TEntity entity)
         {
