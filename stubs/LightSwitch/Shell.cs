@@ -77,7 +77,8 @@ namespace Microsoft.LightSwitch.Presentation
                                 output.WriteLine(screen);
                             break;
                         case "open":
-                            string module = client.Definition.Modules.First(m => m.Screens.Contains(words[1])).Name;
+                            string module = client.Definition.Modules.FirstOrDefault(m => m.Screens.Contains(words[1]))?.Name
+                                ?? throw new ArgumentException("There is no screen " + words[1] + ".");
                             Type type = client.Assemblies.Select(a => a.GetType(module + "." + words[1])).First(t => t != null);
                             Screen = (IScreenObject)type.GetMethod("CreateInstance").Invoke(null, null);
                             Show();
