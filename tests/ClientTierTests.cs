@@ -48,25 +48,7 @@ namespace Tests
         }
 
         [Fact]
-        public void An_edit_and_a_delete_from_the_client_persist()
-        {
-            var app = new App();
-            AddStock(app);
-            using (app.Client.Enter())
-            {
-                var data = new DataWorkspace().ApplicationData;
-                data.Books.Single(b => b.BookName == "Emma").BookName = "Emma Two";
-                data.BookInventories.First().Delete();
-                data.SaveChanges();
-
-                var read = new DataWorkspace().ApplicationData;
-                Assert.Equal(new[] { "Dune", "Emma Two" }, read.Books.Select(b => b.BookName).OrderBy(n => n));
-                Assert.Equal(2, read.BookInventories.Count());
-            }
-        }
-
-        [Fact]
-        public void A_new_read_keeps_unsaved_edits_and_deletes_of_the_workspace()
+        public void An_edit_and_a_delete_from_the_client_stay_in_a_new_read_and_persist_when_saved()
         {
             var app = new App();
             AddStock(app);
@@ -77,6 +59,11 @@ namespace Tests
                 data.BookInventories.First().Delete();
                 Assert.Equal(new[] { "Dune", "Emma Two" }, data.Books.Select(b => b.BookName).OrderBy(n => n));
                 Assert.Equal(2, data.BookInventories.Count());
+                data.SaveChanges();
+
+                var read = new DataWorkspace().ApplicationData;
+                Assert.Equal(new[] { "Dune", "Emma Two" }, read.Books.Select(b => b.BookName).OrderBy(n => n));
+                Assert.Equal(2, read.BookInventories.Count());
             }
         }
 

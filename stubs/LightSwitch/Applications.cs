@@ -118,43 +118,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Server
     }
 }
 
-namespace Microsoft.LightSwitch.Details.Framework.Client
-{
-    public abstract class ClientApplicationDetails<TApplication, TDetails> : ApplicationDetails<TApplication, TDetails>
-        where TApplication : ObjectWithDetails<TApplication, TDetails> where TDetails : ApplicationDetails<TApplication, TDetails>, new()
-    {
-        public new sealed class Entry : ApplicationDetails<TApplication, TDetails>.Entry
-        {
-            public Entry(Action<TApplication> initialized)
-                : base(initialized)
-            {
-            }
-        }
-    }
-
-    public abstract class ClientApplicationDetails<TApplication, TDetails, TPropertySet, TCommandSet, TMethodSet>
-        : ApplicationDetails<TApplication, TDetails, TPropertySet, TCommandSet, TMethodSet>
-        where TApplication : ObjectWithDetails<TApplication, TDetails>
-        where TDetails : ClientApplicationDetails<TApplication, TDetails, TPropertySet, TCommandSet, TMethodSet>, new()
-        where TPropertySet : ClientApplicationPropertySet<TApplication, TDetails>, new()
-        where TCommandSet : ClientApplicationCommandSet<TApplication, TDetails>, new()
-        where TMethodSet : ClientApplicationMethodSet<TApplication, TDetails>, new()
-    {
-    }
-
-    public class ClientApplicationPropertySet<TApplication, TDetails> : DetailsSet<TApplication, TDetails> where TDetails : class
-    {
-    }
-
-    public class ClientApplicationCommandSet<TApplication, TDetails> : DetailsSet<TApplication, TDetails> where TDetails : class
-    {
-    }
-
-    public class ClientApplicationMethodSet<TApplication, TDetails> : DetailsSet<TApplication, TDetails> where TDetails : class
-    {
-    }
-}
-
 namespace Microsoft.LightSwitch.Framework.Server
 {
     public abstract class ServerApplication<TApplication, TDetails> : ObjectWithDetails<TApplication, TDetails>, IServerApplication
