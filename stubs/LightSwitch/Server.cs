@@ -263,13 +263,13 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
             ServerEntry.Find<OperationEntryBase>(dataService, "SaveChanges").Run(dataService, "SaveChanges", new object[0], () =>
             {
                 var changes = ObjectContext.ObjectStateManager.GetObjectStateEntries(EntityState.Added | EntityState.Modified | EntityState.Deleted)
-                    .Select(e => new { e.State, Entity = Runtime.Wrap((IEntityImplementation)e.Entity), Set = ServerEntry.Find<EntitySetEntryBase>(dataService, e.EntitySetName) })
+                    .Select(e => new { e.State, e.EntitySetName, Entity = Runtime.Wrap((IEntityImplementation)e.Entity), Set = ServerEntry.Find<EntitySetEntryBase>(dataService, e.EntitySetName) })
                     .ToList();
                 foreach (var change in changes)
                 {
                     EntitySetCan needed = change.State == EntityState.Added ? EntitySetCan.Insert : change.State == EntityState.Modified ? EntitySetCan.Update : EntitySetCan.Delete;
                     if ((change.Set.Can(dataService) & needed) == 0)
-                        throw new UnauthorizedAccessException("You do not have permission to " + needed.ToString().ToLowerInvariant() + " " + Runtime.EntitySetName(change.Entity.GetType()) + ".");
+                        throw new UnauthorizedAccessException("You do not have permission to " + needed.ToString().ToLowerInvariant() + " " + change.EntitySetName + ".");
                     change.Set.Validate(dataService, change.Entity);
                 }
                 foreach (var change in changes)
