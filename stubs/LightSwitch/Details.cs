@@ -26,12 +26,17 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         internal abstract object GetItem(TDetails details);
 
         /// <summary>Runs the static initializers of a generated DetailsClass and its nested classes, which create the entries.</summary>
+        private static bool declared;
+
         internal static void Declare()
         {
+            if (declared)
+                return;
             RuntimeHelpers.RunClassConstructor(typeof(TDetails).TypeHandle);
             foreach (Type nested in typeof(TDetails).GetNestedTypes(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public))
                 if (!nested.IsGenericTypeDefinition && !nested.IsInterface)
                     RuntimeHelpers.RunClassConstructor(nested.TypeHandle);
+            declared = true;
         }
     }
 

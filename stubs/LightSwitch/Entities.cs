@@ -176,7 +176,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         public IEnumerable<TItem> GetReferencedEntities<TItem, TItemDetails>(EntityCollectionProperty<TEntity, TDetails, TItem>.Entry entry, ref EntityCollectionProperty<TEntity, TDetails, TItem>.Data data)
             where TItem : EntityObject<TItem, TItemDetails> where TItemDetails : EntityDetails<TItem, TItemDetails>, new()
         {
-            EntityCollectionProperty<TEntity, TDetails, TItem> property = entry.Item((TDetails)this);
+            EntityCollectionProperty<TEntity, TDetails, TItem> property = data.Item;
             if (!property.IsLoaded && !IsNewlyAdded)
             {
                 property.IsLoaded = true;

@@ -2,6 +2,7 @@
 // as the runtime would (compose its parts, load the model, create the application, get the module) and makes
 // the application's database when its tables are missing.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.ComponentModel.Composition.Hosting;
 using System.Configuration;
@@ -23,6 +24,8 @@ namespace Microsoft.LightSwitch.Hosting
     {
         [ThreadStatic]
         private static Tier current;
+
+        private readonly ConcurrentDictionary<Type, Type> implementationTypes = new ConcurrentDictionary<Type, Type>();
 
         private Tier(Assembly[] assemblies, Tier server)
         {
@@ -82,7 +85,8 @@ namespace Microsoft.LightSwitch.Hosting
         /// <summary>The implementation type the tier's type mappings give for a common entity type.</summary>
         public Type ImplementationType(Type definitionType)
         {
-            return Container.GetExportedValues<ITypeMappingProvider>().Select(m => m.GetImplementationType(definitionType)).FirstOrDefault(t => t != null);
+            return implementationTypes.GetOrAdd(definitionType, t =>
+                Container.GetExportedValues<ITypeMappingProvider>().Select(m => m.GetImplementationType(t)).FirstOrDefault(i => i != null));
         }
 
         private sealed class Exit : IDisposable
