@@ -66,6 +66,23 @@ namespace Tests
         }
 
         [Fact]
+        public void A_book_or_site_with_stock_and_a_row_without_its_site_are_refused_at_save_and_nothing_is_written()
+        {
+            var app = new App();
+            AddStock(app);
+            string output = app.Shell("open EditableBooksGrid", "select Books 2", "delete Books", "save",
+                "open EditableSitesGrid", "select Sites 1", "delete Sites", "save",
+                "open EditableBookInventoriesGrid", "select BookInventories 1", "delete BookInventories", "add BookInventories", "set BookInventories.Book 1", "save");
+            Assert.Equal(3, output.Split('\n').Count(l => l.StartsWith("FOREIGN KEY constraint failed")));
+
+            var again = new App(newDatabase: false);
+            Assert.Equal("== EditableBooksGrid ==\nBooks:\n * [1] BookName=Dune\n   [2] BookName=Emma\n", Last(again.Shell("open EditableBooksGrid")).Replace("\r", ""));
+            Assert.Equal("== EditableSitesGrid ==\nSites:\n * [1] SiteName=North\n   [2] SiteName=South\n", Last(again.Shell("open EditableSitesGrid")).Replace("\r", ""));
+            Assert.Equal("== EditableBookInventoriesGrid ==\nBookInventories:\n * [1] Book=1:Dune Site=1:North\n   [2] Book=1:Dune Site=1:North\n   [3] Book=1:Dune Site=1:North\n   [4] Book=2:Emma Site=2:South\n",
+                Last(again.Shell("open EditableBookInventoriesGrid")).Replace("\r", ""));
+        }
+
+        [Fact]
         public void InventoryManagement_shows_the_rows_of_the_selected_site()
         {
             var app = new App();

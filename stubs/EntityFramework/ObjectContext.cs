@@ -203,6 +203,12 @@ namespace System.Data.Objects
             DbConnection connection = factory.CreateConnection();
             connection.ConnectionString = providerConnectionString;
             connection.Open();
+            using (DbCommand command = connection.CreateCommand())
+            {
+                // SQLite holds the schema's foreign keys only on a connection that turns them on.
+                command.CommandText = "PRAGMA foreign_keys = ON";
+                command.ExecuteNonQuery();
+            }
             return connection;
         }
 
