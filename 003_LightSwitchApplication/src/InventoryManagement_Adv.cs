@@ -155,7 +155,7 @@ namespace LightSwitchApplication
             {
                 for (var i=0;i<BooksToTransfeer;i++)
                 {
-                   BookInventory objBook = SiteFrom.BookInventories.Where(x => x.Book.BookName == SelectedBook.BookName).FirstOrDefault();
+                   BookInventory objBook = SiteFrom.BookInventories.Where(x => x.Book == SelectedBook).FirstOrDefault();
                     if (objBook != null)
                     {
                         objBook.Site = SiteTo ;                    
