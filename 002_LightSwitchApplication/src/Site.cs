@@ -239,7 +239,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static int _Id_GetImplementationValue(Site.DetailsClass d)
                 {
-                    return ((int)(d.ImplementationEntity.Id));
+                    return d.ImplementationEntity.Id;
                 }
                 
                 /// <summary>
@@ -247,7 +247,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static string _SiteName_GetImplementationValue(Site.DetailsClass d)
                 {
-                    return ((string)(d.ImplementationEntity.SiteName));
+                    return d.ImplementationEntity.SiteName;
                 }
                 #endregion
                 #region SetImplementationMember Methods

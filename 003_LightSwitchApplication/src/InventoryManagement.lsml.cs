@@ -35,7 +35,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return (LightSwitchApplication.Application) LightSwitchApplication.Application.Current;
+                return LightSwitchApplication.Application.Current;
             }
         }
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]

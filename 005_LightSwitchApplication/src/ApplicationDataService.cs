@@ -19,7 +19,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((global::LightSwitchApplication.Application)(global::LightSwitchApplication.Application.Current));
+                return global::LightSwitchApplication.Application.Current;
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]

@@ -114,7 +114,7 @@ namespace LightSwitchApplication.Implementation {
                         this.BookInventory_Book = value.Id;
                     }
                     else {
-                        this.BookInventory_Book = ((global::System.Int32)(default(global::System.Int32)));
+                        this.BookInventory_Book = default(int);
                     }
                     this._Book.Entity = value;
                     if ((value != null)) {
@@ -192,7 +192,7 @@ namespace LightSwitchApplication.Implementation {
                         this.BookInventory_Site = value.Id;
                     }
                     else {
-                        this.BookInventory_Site = ((global::System.Int32)(default(global::System.Int32)));
+                        this.BookInventory_Site = default(int);
                     }
                     this._Site.Entity = value;
                     if ((value != null)) {
