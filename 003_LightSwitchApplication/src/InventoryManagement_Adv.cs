@@ -155,10 +155,10 @@ namespace LightSwitchApplication
             {
                 for (var i=0;i<BooksToTransfeer;i++)
                 {
-                   BookInventory objBook = SiteFrom.BookInventories.Where(x => x.Book == SelectedBook).FirstOrDefault();
-                    if (objBook != null)
+                   BookInventory bookInventory = SiteFrom.BookInventories.Where(x => x.Book == SelectedBook).FirstOrDefault();
+                    if (bookInventory != null)
                     {
-                        objBook.Site = SiteTo ;                    
+                        bookInventory.Site = SiteTo ;                    
                     }                        
                 }
                 this.DataWorkspace.ApplicationData.SaveChanges();
