@@ -9,7 +9,7 @@ namespace LightSwitchApplication {
     public sealed class DataWorkspace : Microsoft.LightSwitch.Framework.Base.DataWorkspace<DataWorkspace, DataWorkspace.DetailsClass> {
         
         /// <summary>
-        /// Default construtor for the DataWorkspace
+        /// Default constructor for the DataWorkspace
         /// </summary>
         public DataWorkspace() {
         }
